@@ -17,6 +17,68 @@ namespace ASP {
     public partial class passwords_discovery_addresourcejob_aspx : global::passwords_discovery_addresourcejob {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control22() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                    <br />\r\n                                    <table cellpadding=\"0\" cellspacing=\"0\" border=\"0\">\r\n                                        <tr>\r\n                                            <td style=\"height: 30px; width: 200px;\"><strong>Discovery Job Name</strong><span class=\"requiredField\">*</span></td>\r\n                                            <td style=\"width: 15px;\">:</td>\r\n                                            <td style=\"height: 30px;\">\r\n                                                ");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        5080,
+                        539,
+                        true});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlJobName() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.JobName = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "JobName";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(334D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.MaxLength = 100;
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        5619,
+                        92,
+                        false});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control23() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                            </td>\r\n                                        </tr>\r\n                                        <tr>\r\n                                            <td style=\"height: 30px; width: 200px;\"><strong>Job Description</strong><span class=\"requiredField\">*</span></td>\r\n                                            <td style=\"width: 15px;\">:</td>\r\n                                            <td style=\"height: 30px;\">\r\n                                                ");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        5711,
+                        502,
+                        true});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlJobDescription() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.JobDescription = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "JobDescription";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(600D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.MaxLength = 200;
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        6213,
+                        99,
+                        false});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control24() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                            </td>\r\n                                        </tr>\r\n                                        <tr>\r\n                                            <td style=\"height: 30px; width: 200px;\"><strong>");
@@ -593,6 +655,253 @@ namespace ASP {
             __ctrl.Add(__listitem);
             __listitem = this.__BuildControl__control48();
             __ctrl.Add(__listitem);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButtonList __BuildControlManagedAccount() {
+            System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
+            this.ManagedAccount = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ManagedAccount";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control46(@__ctrl.Items);
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        16838,
+                        293,
+                        false});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control49() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                            <br /><br />\r\n                                            <strong>Password records added for newly discovered accounts get these values:</strong>\r\n                                            <table cellpadding=\"0\" cellspacing=\"0\" border=\"0\">\r\n                                                <tr>\r\n                                                    <td style=\"width: 200px; height: 30px;\"><strong>Initial Password</strong><span class=\"requiredField\">*</span></td>\r\n                                                    <td style=\"width: 15px;\">:</td>\r\n                                                    <td>\r\n                                                        ");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        17131,
+                        710,
+                        true});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlInitialPassword() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.InitialPassword = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "InitialPassword";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(334D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.MaxLength = 150;
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        17841,
+                        107,
+                        false});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control50() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                    </td>\r\n                                                </tr>\r\n                                                <tr>\r\n                                                    <td style=\"width: 200px; height: 30px;\"><strong>Password Title</strong><span class=\"requiredField\">*</span></td>\r\n                                                    <td style=\"width: 15px;\">:</td>\r\n                                                    <td>\r\n                                                        ");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        17948,
+                        535,
+                        true});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlTitle_Field() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.Title_Field = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Title_Field";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(334D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.MaxLength = 150;
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        18483,
+                        103,
+                        false});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control51() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                    </td>\r\n                                                </tr>\r\n                                                <tr>\r\n                                                    <td style=\"width: 200px; height: 30px;\"><strong>Password Description</strong><span class=\"requiredField\">*</span></td>\r\n                                                    <td style=\"width: 15px;\">:</td>\r\n                                                    <td>\r\n                                                        ");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        18586,
+                        541,
+                        true});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlDescription() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.Description = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Description";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(334D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.MaxLength = 150;
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        19127,
+                        103,
+                        false});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control52() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                    </td>\r\n                                                </tr>\r\n                                            </table>\r\n                                    </fieldset>\r\n                                    <br />\r\n                                ");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        19230,
+                        295,
+                        true});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadPageView __BuildControlDiscoveryJobSettingsPage() {
+            Telerik.Web.UI.RadPageView @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadPageView();
+            this.DiscoveryJobSettingsPage = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "DiscoveryJobSettingsPage";
+            
+            System.Web.UI.LiteralControl __ctrl1;
+            System.Web.UI.WebControls.TextBox __ctrl2;
+            System.Web.UI.LiteralControl __ctrl3;
+            System.Web.UI.WebControls.TextBox __ctrl4;
+            System.Web.UI.LiteralControl __ctrl5;
+            System.Web.UI.WebControls.Label __ctrl6;
+            System.Web.UI.LiteralControl __ctrl7;
+            Telerik.Web.UI.RadComboBox __ctrl8;
+            System.Web.UI.LiteralControl __ctrl9;
+            Telerik.Web.UI.RadComboBox __ctrl10;
+            System.Web.UI.LiteralControl __ctrl11;
+            System.Web.UI.WebControls.CheckBox __ctrl12;
+            System.Web.UI.LiteralControl __ctrl13;
+            System.Web.UI.WebControls.RadioButtonList __ctrl14;
+            System.Web.UI.LiteralControl __ctrl15;
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl16;
+            System.Web.UI.LiteralControl __ctrl17;
+            System.Web.UI.LiteralControl __ctrl18;
+            System.Web.UI.WebControls.RadioButtonList __ctrl19;
+            System.Web.UI.LiteralControl __ctrl20;
+            System.Web.UI.WebControls.TextBox __ctrl21;
+            System.Web.UI.LiteralControl __ctrl22;
+            System.Web.UI.WebControls.TextBox __ctrl23;
+            System.Web.UI.LiteralControl __ctrl24;
+            System.Web.UI.WebControls.TextBox __ctrl25;
+            System.Web.UI.LiteralControl __ctrl26;
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            
+            __ctrl1 = this.__BuildControl__control22();
+            __parser.AddParsedSubObject(__ctrl1);
+            
+            __ctrl2 = this.__BuildControlJobName();
+            __parser.AddParsedSubObject(__ctrl2);
+            
+            __ctrl3 = this.__BuildControl__control23();
+            __parser.AddParsedSubObject(__ctrl3);
+            
+            __ctrl4 = this.__BuildControlJobDescription();
+            __parser.AddParsedSubObject(__ctrl4);
+            
+            __ctrl5 = this.__BuildControl__control24();
+            __parser.AddParsedSubObject(__ctrl5);
+            
+            __ctrl6 = this.__BuildControlLabel11();
+            __parser.AddParsedSubObject(__ctrl6);
+            
+            __ctrl7 = this.__BuildControl__control25();
+            __parser.AddParsedSubObject(__ctrl7);
+            
+            __ctrl8 = this.__BuildControlSites();
+            __parser.AddParsedSubObject(__ctrl8);
+            
+            __ctrl9 = this.__BuildControl__control26();
+            __parser.AddParsedSubObject(__ctrl9);
+            
+            __ctrl10 = this.__BuildControlADDomainComboBox();
+            __parser.AddParsedSubObject(__ctrl10);
+            
+            __ctrl11 = this.__BuildControl__control27();
+            __parser.AddParsedSubObject(__ctrl11);
+            
+            __ctrl12 = this.__BuildControlSimulationMode();
+            __parser.AddParsedSubObject(__ctrl12);
+            
+            __ctrl13 = this.__BuildControl__control28();
+            __parser.AddParsedSubObject(__ctrl13);
+            
+            __ctrl14 = this.__BuildControlReportAllActivities();
+            __parser.AddParsedSubObject(__ctrl14);
+            
+            __ctrl15 = this.__BuildControl__control32();
+            __parser.AddParsedSubObject(__ctrl15);
+            
+            __ctrl16 = this.__BuildControlDiv1();
+            __parser.AddParsedSubObject(__ctrl16);
+            
+            __ctrl17 = this.__BuildControl__control44();
+            __parser.AddParsedSubObject(__ctrl17);
+            
+            __ctrl18 = this.__BuildControl__control45();
+            __parser.AddParsedSubObject(__ctrl18);
+            
+            __ctrl19 = this.__BuildControlManagedAccount();
+            __parser.AddParsedSubObject(__ctrl19);
+            
+            __ctrl20 = this.__BuildControl__control49();
+            __parser.AddParsedSubObject(__ctrl20);
+            
+            __ctrl21 = this.__BuildControlInitialPassword();
+            __parser.AddParsedSubObject(__ctrl21);
+            
+            __ctrl22 = this.__BuildControl__control50();
+            __parser.AddParsedSubObject(__ctrl22);
+            
+            __ctrl23 = this.__BuildControlTitle_Field();
+            __parser.AddParsedSubObject(__ctrl23);
+            
+            __ctrl24 = this.__BuildControl__control51();
+            __parser.AddParsedSubObject(__ctrl24);
+            
+            __ctrl25 = this.__BuildControlDescription();
+            __parser.AddParsedSubObject(__ctrl25);
+            
+            __ctrl26 = this.__BuildControl__control52();
+            __parser.AddParsedSubObject(__ctrl26);
+            
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        5034,
+                        14511,
+                        false});
+            return @__ctrl;
         }
     }
 }

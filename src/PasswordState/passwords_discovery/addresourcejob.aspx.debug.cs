@@ -15,6 +15,509 @@ namespace ASP {
     public partial class passwords_discovery_addresourcejob_aspx : global::passwords_discovery_addresourcejob {
         
         [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control13() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                <div style=\"padding-top: 10px;\">\r\n                    <div>\r\n                        <h2>");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        3230,
+                        107,
+                        true});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Image __BuildControlImage2() {
+            System.Web.UI.WebControls.Image @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Image();
+            this.Image2 = @__ctrl;
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            ((System.Web.UI.Control)(@__ctrl)).ID = "Image2";
+            @__ctrl.ImageUrl = "~/images/blank.gif";
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        3337,
+                        62,
+                        false});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control14() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("&nbsp;Add Discovery Job</h2>\r\n                        A Discovery Job finds the Active Directory accounts used by Windows Services, IIS Application Pools and Scheduled Tasks on the hosts of a site.<br /><br />\r\n                        ");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        3399,
+                        235,
+                        true});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Image __BuildControlNotificationImage() {
+            System.Web.UI.WebControls.Image @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Image();
+            this.NotificationImage = @__ctrl;
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            ((System.Web.UI.Control)(@__ctrl)).ID = "NotificationImage";
+            @__ctrl.ImageUrl = "~/images/blank.gif";
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        3634,
+                        89,
+                        false});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Label __BuildControlNotification() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.Notification = @__ctrl;
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            ((System.Web.UI.Control)(@__ctrl)).ID = "Notification";
+            @__ctrl.Font.Bold = true;
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        3723,
+                        64,
+                        false});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control15() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                        <br /><br />\r\n                        ");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        3787,
+                        64,
+                        true});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private Telerik.Web.UI.RadTab __BuildControl__control17() {
+            Telerik.Web.UI.RadTab @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadTab();
+            @__ctrl.Text = "Discovery Job Settings";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private Telerik.Web.UI.RadTab __BuildControl__control18() {
+            Telerik.Web.UI.RadTab @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadTab();
+            @__ctrl.Text = "Schedule";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private Telerik.Web.UI.RadTab __BuildControl__control19() {
+            Telerik.Web.UI.RadTab @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadTab();
+            @__ctrl.Text = "Hosts to be Queried";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControl__control16(Telerik.Web.UI.RadTabCollection __ctrl) {
+            Telerik.Web.UI.RadTab __ctrl1 = this.__BuildControl__control17();
+            __ctrl.Add(__ctrl1);
+            Telerik.Web.UI.RadTab __ctrl2 = this.__BuildControl__control18();
+            __ctrl.Add(__ctrl2);
+            Telerik.Web.UI.RadTab __ctrl3 = this.__BuildControl__control19();
+            __ctrl.Add(__ctrl3);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private Telerik.Web.UI.RadTabStrip __BuildControlRadTabStrip1() {
+            Telerik.Web.UI.RadTabStrip @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadTabStrip();
+            this.RadTabStrip1 = @__ctrl;
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            ((System.Web.UI.Control)(@__ctrl)).ID = "RadTabStrip1";
+            @__ctrl.MultiPageID = "RadMultiPage1";
+            @__ctrl.SelectedIndex = 0;
+            this.__BuildControl__control16(@__ctrl.Tabs);
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        3851,
+                        378,
+                        false});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control20() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                        ");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        4229,
+                        26,
+                        true});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control21() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n\r\n                            <!-- Discovery Job Settings Tab -->\r\n                            ");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        5034,
+                        97,
+                        true});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control100() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n\r\n                            <!-- End of Discovery Job Settings Tab -->\r\n\r\n                            <!-- Schedule Tab -->\r\n                            ");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        19950,
+                        157,
+                        true});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control101() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                <br />\r\n                                <table cellpadding=\"0\" cellspacing=\"0\" border=\"0\">\r\n                                    <tr>\r\n                                        <td style=\"width: 200px; height: 30px;\"><strong>Run the Discovery Job</strong></td>\r\n                                        <td style=\"width: 15px;\">:</td>\r\n                                        <td>\r\n                                            ");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        20167,
+                        456,
+                        true});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control103() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "Daily";
+            @__ctrl.Selected = true;
+            @__ctrl.Text = "Daily";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control104() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "Weekly";
+            @__ctrl.Text = "Weekly";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control105() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "Monthly";
+            @__ctrl.Text = "Monthly";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControl__control102(System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            System.Web.UI.WebControls.ListItem __listitem;
+            
+            __listitem = this.__BuildControl__control103();
+            __ctrl.Add(__listitem);
+            __listitem = this.__BuildControl__control104();
+            __ctrl.Add(__listitem);
+            __listitem = this.__BuildControl__control105();
+            __ctrl.Add(__listitem);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.RadioButtonList __BuildControlScheduleType() {
+            System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
+            this.ScheduleType = @__ctrl;
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            ((System.Web.UI.Control)(@__ctrl)).ID = "ScheduleType";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control102(@__ctrl.Items);
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        20623,
+                        387,
+                        false});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control106() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                                    </tr>\r\n                                    <tr>\r\n                                        <td style=\"width: 200px; height: 30px;\"><strong>At this Time</strong></td>\r\n                                        <td style=\"width: 15px;\">:</td>\r\n                                        <td>\r\n                                            ");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        21010,
+                        413,
+                        true});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.TextBox __BuildControlScheduleTime() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.ScheduleTime = @__ctrl;
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            ((System.Web.UI.Control)(@__ctrl)).ID = "ScheduleTime";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(60D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.MaxLength = 5;
+            @__ctrl.Text = "00:00";
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        21423,
+                        98,
+                        false});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control107() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl(" (24 hour clock, HH:mm)\r\n                                        </td>\r\n                                    </tr>\r\n                                </table>\r\n                            ");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        21521,
+                        185,
+                        true});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private Telerik.Web.UI.RadPageView __BuildControlSchedulePage() {
+            Telerik.Web.UI.RadPageView @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadPageView();
+            this.SchedulePage = @__ctrl;
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            ((System.Web.UI.Control)(@__ctrl)).ID = "SchedulePage";
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            
+            global::System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control101();
+            __parser.AddParsedSubObject(__ctrl1);
+            
+            global::System.Web.UI.WebControls.RadioButtonList __ctrl2;
+            __ctrl2 = this.__BuildControlScheduleType();
+            __parser.AddParsedSubObject(__ctrl2);
+            
+            global::System.Web.UI.LiteralControl __ctrl3;
+            __ctrl3 = this.__BuildControl__control106();
+            __parser.AddParsedSubObject(__ctrl3);
+            
+            global::System.Web.UI.WebControls.TextBox __ctrl4;
+            __ctrl4 = this.__BuildControlScheduleTime();
+            __parser.AddParsedSubObject(__ctrl4);
+            
+            global::System.Web.UI.LiteralControl __ctrl5;
+            __ctrl5 = this.__BuildControl__control107();
+            __parser.AddParsedSubObject(__ctrl5);
+            
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        20107,
+                        1619,
+                        false});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control248() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n\r\n                            <!-- End of Schedule Tab -->\r\n\r\n                            <!-- Hosts to be Queried Tab -->\r\n                            ");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        21726,
+                        154,
+                        true});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control249() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                               <div style=\"padding: 10px 5px 10px 5px;\">\r\n                                   Query the hosts that the Discovery Job will search: those of the chosen Site that match the Operating Systems and filters on the Discovery Job Settings tab.<br /><br />\r\n                                   ");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        44671,
+                        316,
+                        true});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.LinkButton __BuildControlQueryButton() {
+            System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.LinkButton();
+            this.QueryButton = @__ctrl;
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            ((System.Web.UI.Control)(@__ctrl)).ID = "QueryButton";
+            @__ctrl.CssClass = "stLink2";
+            @__ctrl.CausesValidation = false;
+            @__ctrl.Text = "Query";
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        44987,
+                        112,
+                        false});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control250() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                   &nbsp;|&nbsp;\r\n                                   ");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        45099,
+                        87,
+                        true});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.LinkButton __BuildControlClearButton() {
+            System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.LinkButton();
+            this.ClearButton = @__ctrl;
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            ((System.Web.UI.Control)(@__ctrl)).ID = "ClearButton";
+            @__ctrl.CssClass = "stLink2";
+            @__ctrl.CausesValidation = false;
+            @__ctrl.Text = "Clear";
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        45186,
+                        112,
+                        false});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control251() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                   <br /><br />\r\n\r\n                                   ");
+            this.__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        45298,
+                        88,
+                        true});
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.DataBoundLiteralControl __BuildControl__control256() {
+            System.Web.UI.DataBoundLiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.DataBoundLiteralControl(2, 1);
+            @__ctrl.SetStaticString(0, "\r\n                                                ");
+            @__ctrl.SetStaticString(1, "\r\n                                            ");
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBind__control256);
+            return @__ctrl;
+        }
+        
+        public void __DataBind__control256(object sender, System.EventArgs e) {
+            System.Web.UI.DataBoundLiteralControl target;
+            System.Web.UI.Control Container;
+            target = ((System.Web.UI.DataBoundLiteralControl)(sender));
+            Container = ((System.Web.UI.Control)(target.BindingContainer));
+            target.SetDataBoundString(0, System.Convert.ToString(Eval("HostID"), System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControl__control255(System.Web.UI.Control __ctrl) {
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            
+            global::System.Web.UI.DataBoundLiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control256();
+            __parser.AddParsedSubObject(__ctrl1);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private Telerik.Web.UI.GridTemplateColumn __BuildControl__control254() {
+            Telerik.Web.UI.GridTemplateColumn @__ctrl;
+            @__ctrl = new Telerik.Web.UI.GridTemplateColumn();
+            @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control255), null);
+            ((Telerik.Web.UI.GridColumn)(@__ctrl)).UniqueName = "HostID";
+            @__ctrl.DataField = "HostID";
+            ((Telerik.Web.UI.GridColumn)(@__ctrl)).SortExpression = "HostID";
+            ((Telerik.Web.UI.GridColumn)(@__ctrl)).HeaderText = "Host ID";
+            ((Telerik.Web.UI.GridColumn)(@__ctrl)).HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Left;
+            ((Telerik.Web.UI.GridColumn)(@__ctrl)).HeaderStyle.Width = new System.Web.UI.WebControls.Unit(80D, System.Web.UI.WebControls.UnitType.Pixel);
+            ((Telerik.Web.UI.GridColumn)(@__ctrl)).ItemStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Left;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control260() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                ");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Image __BuildControl__control261() {
+            System.Web.UI.WebControls.Image @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Image();
+            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ImageUrl = "~/images/blank.gif";
+            @__ctrl.ImageAlign = System.Web.UI.WebControls.ImageAlign.AbsMiddle;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.DataBoundLiteralControl __BuildControl__control262() {
+            System.Web.UI.DataBoundLiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.DataBoundLiteralControl(2, 1);
+            @__ctrl.SetStaticString(0, "&nbsp;");
+            @__ctrl.SetStaticString(1, "\r\n                                            ");
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBind__control262);
+            return @__ctrl;
+        }
+        
+        public void __DataBind__control262(object sender, System.EventArgs e) {
+            System.Web.UI.DataBoundLiteralControl target;
+            System.Web.UI.Control Container;
+            target = ((System.Web.UI.DataBoundLiteralControl)(sender));
+            Container = ((System.Web.UI.Control)(target.BindingContainer));
+            target.SetDataBoundString(0, System.Convert.ToString(Eval("HostName"), System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control259(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             

@@ -14,6 +14,142 @@ namespace ASP {
         private static object @__fileDependencies;
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public passwords_discovery_addresourcejob_aspx() {
+            ((global::System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/passwords/discovery/addresourcejob.aspx";
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control2() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n\r\n<!DOCTYPE html PUBLIC \"-//W3C//DTD XHTML 1.0 Transitional//EN\" \"http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd\">\r\n\r\n<html xmlns=\"http://www.w3.org/1999/xhtml\">\r\n");
+            this.@__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        364,
+                        168,
+                        true});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlTitle @__BuildControl__control3() {
+            System.Web.UI.HtmlControls.HtmlTitle @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTitle();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("Add Discovery Job"));
+            this.@__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        568,
+                        32,
+                        false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlHead @__BuildControlHead1() {
+            System.Web.UI.HtmlControls.HtmlHead @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlHead("head");
+            this.Head1 = @__ctrl;
+            @__ctrl.ID = "Head1";
+            System.Web.UI.HtmlControls.HtmlTitle @__ctrl1;
+            @__ctrl1 = this.@__BuildControl__control3();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            this.@__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        532,
+                        2147,
+                        false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control9() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n<body>\r\n    ");
+            this.@__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        2679,
+                        32,
+                        true});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control10() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n        ");
+            this.@__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        2737,
+                        10,
+                        true});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadScriptManager @__BuildControlRadScriptManager1() {
+            Telerik.Web.UI.RadScriptManager @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadScriptManager();
+            this.RadScriptManager1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "RadScriptManager1";
+            this.@__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        2747,
+                        83,
+                        false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control11() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n        ");
+            this.@__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        2830,
+                        10,
+                        true});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadAjaxManager @__BuildControlRadAjaxManager1() {
+            Telerik.Web.UI.RadAjaxManager @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadAjaxManager();
+            this.RadAjaxManager1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "RadAjaxManager1";
+            this.@__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        2840,
+                        79,
+                        false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control12() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n\r\n        <div style=\"width: 1000px; margin: 0 auto;\">\r\n            ");
+            this.@__PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        2919,
+                        225,
+                        true});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlForm @__BuildControlform1() {
             System.Web.UI.HtmlControls.HtmlForm @__ctrl;
             @__ctrl = new System.Web.UI.HtmlControls.HtmlForm();
@@ -138,6 +274,11 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override void ProcessRequest(global::System.Web.HttpContext context) {
             base.ProcessRequest(context);
+        }
+        
+        // Hands a control's position in the markup to Visual Studio's Page Inspector, which is not there at run time.
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__PageInspector_SetTraceData(object[] parameters) {
         }
     }
 }
