@@ -43,7 +43,7 @@ namespace Telerik.Web.UI
             set
             {
                 SelectionMode = value ? ListSelectionMode.Multiple : ListSelectionMode.Single;
-                Rows = value ? 5 : 1;
+                Rows = value ? 3 : 1;
             }
         }
 
