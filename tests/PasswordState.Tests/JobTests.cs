@@ -3,6 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Net;
 using System.Text.RegularExpressions;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace PasswordState.Tests
@@ -132,6 +133,32 @@ namespace PasswordState.Tests
                     "Windows Server 2019,Windows Server 2022", "corp", "", "", "test", false, "Initial#1", "Service account",
                     "Found by discovery", "Weekly", "02:30" }, job.ItemArray);
             }
+        }
+
+        [Fact]
+        public async Task SavingWhileOthersOpenThePageFailsNoRequestAndLosesNoJob()
+        {
+            int stored = site.ReadData().Tables["DiscoveryJobs"].Rows.Count;
+            Task<List<HttpStatusCode>> opening = Task.Run(() => Enumerable.Range(0, 60).Select(i =>
+            {
+                using (Browser other = new Browser(site.PageUrl))
+                    return other.Response.StatusCode;
+            }).ToList());
+            using (Browser browser = new Browser(site.PageUrl))
+            {
+                for (int i = 0; i < 30; i++)
+                {
+                    browser.Set("JobName", "Job " + i);
+                    browser.Set("JobDescription", "Finds service accounts");
+                    browser.Set("InitialPassword", "Initial#1");
+                    browser.Set("Title_Field", "Service account");
+                    browser.Set("Description", "Found by discovery");
+                    browser.PostBack("SaveButton");
+                    Assert.Contains("The Discovery Job 'Job " + i + "' has been saved.", browser.Html);
+                }
+            }
+            Assert.All(await opening, status => Assert.Equal(HttpStatusCode.OK, status));
+            Assert.Equal(stored + 30, site.ReadData().Tables["DiscoveryJobs"].Rows.Count);
         }
 
         [Fact]

@@ -7,7 +7,7 @@ using System.Web.UI.WebControls;
 
 public partial class passwords_discovery_addresourcejob : System.Web.UI.Page
 {
-    // Guards the read, change and write of the data file against a second request doing the same.
+    // Guards each read of the data file, and Save's read, change and write, against another request's.
     static readonly object DataLock = new object();
 
     string DataFile
@@ -18,7 +18,8 @@ public partial class passwords_discovery_addresourcejob : System.Web.UI.Page
     DataSet ReadData()
     {
         DataSet data = new DataSet();
-        data.ReadXml(DataFile);
+        lock (DataLock)
+            data.ReadXml(DataFile);
         return data;
     }
 
