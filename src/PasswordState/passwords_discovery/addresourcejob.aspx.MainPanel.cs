@@ -32,8 +32,8 @@ namespace ASP {
             System.Web.UI.WebControls.Image @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Image();
             this.Image2 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "Image2";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Image2";
             @__ctrl.ImageUrl = "~/images/blank.gif";
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
@@ -62,8 +62,8 @@ namespace ASP {
             System.Web.UI.WebControls.Image @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Image();
             this.NotificationImage = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "NotificationImage";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "NotificationImage";
             @__ctrl.ImageUrl = "~/images/blank.gif";
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
@@ -79,8 +79,8 @@ namespace ASP {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             this.Notification = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "Notification";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Notification";
             @__ctrl.Font.Bold = true;
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
@@ -143,8 +143,8 @@ namespace ASP {
             Telerik.Web.UI.RadTabStrip @__ctrl;
             @__ctrl = new Telerik.Web.UI.RadTabStrip();
             this.RadTabStrip1 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "RadTabStrip1";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "RadTabStrip1";
             @__ctrl.MultiPageID = "RadMultiPage1";
             @__ctrl.SelectedIndex = 0;
             this.__BuildControl__control16(@__ctrl.Tabs);
@@ -254,8 +254,8 @@ namespace ASP {
             System.Web.UI.WebControls.RadioButtonList @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
             this.ScheduleType = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "ScheduleType";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ScheduleType";
             @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
             this.__BuildControl__control102(@__ctrl.Items);
             this.__PageInspector_SetTraceData(new object[] {
@@ -285,8 +285,8 @@ namespace ASP {
             System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.TextBox();
             this.ScheduleTime = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "ScheduleTime";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ScheduleTime";
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(60D, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.MaxLength = 5;
             @__ctrl.Text = "00:00";
@@ -317,8 +317,8 @@ namespace ASP {
             Telerik.Web.UI.RadPageView @__ctrl;
             @__ctrl = new Telerik.Web.UI.RadPageView();
             this.SchedulePage = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "SchedulePage";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "SchedulePage";
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             
             global::System.Web.UI.LiteralControl __ctrl1;
@@ -381,8 +381,8 @@ namespace ASP {
             System.Web.UI.WebControls.LinkButton @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.LinkButton();
             this.QueryButton = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "QueryButton";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "QueryButton";
             @__ctrl.CssClass = "stLink2";
             @__ctrl.CausesValidation = false;
             @__ctrl.Text = "Query";
@@ -413,8 +413,8 @@ namespace ASP {
             System.Web.UI.WebControls.LinkButton @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.LinkButton();
             this.ClearButton = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "ClearButton";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ClearButton";
             @__ctrl.CssClass = "stLink2";
             @__ctrl.CausesValidation = false;
             @__ctrl.Text = "Clear";
@@ -452,9 +452,7 @@ namespace ASP {
         
         public void __DataBind__control256(object sender, System.EventArgs e) {
             System.Web.UI.DataBoundLiteralControl target;
-            System.Web.UI.Control Container;
             target = ((System.Web.UI.DataBoundLiteralControl)(sender));
-            Container = ((System.Web.UI.Control)(target.BindingContainer));
             target.SetDataBoundString(0, System.Convert.ToString(Eval("HostID"), System.Globalization.CultureInfo.CurrentCulture));
         }
         
@@ -472,13 +470,13 @@ namespace ASP {
             Telerik.Web.UI.GridTemplateColumn @__ctrl;
             @__ctrl = new Telerik.Web.UI.GridTemplateColumn();
             @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control255), null);
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).UniqueName = "HostID";
+            @__ctrl.UniqueName = "HostID";
             @__ctrl.DataField = "HostID";
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).SortExpression = "HostID";
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).HeaderText = "Host ID";
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Left;
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).HeaderStyle.Width = new System.Web.UI.WebControls.Unit(80D, System.Web.UI.WebControls.UnitType.Pixel);
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).ItemStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Left;
+            @__ctrl.SortExpression = "HostID";
+            @__ctrl.HeaderText = "Host ID";
+            @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Left;
+            @__ctrl.HeaderStyle.Width = new System.Web.UI.WebControls.Unit(80D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.ItemStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Left;
             return @__ctrl;
         }
         
@@ -493,7 +491,7 @@ namespace ASP {
         private System.Web.UI.WebControls.Image __BuildControl__control261() {
             System.Web.UI.WebControls.Image @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Image();
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ImageUrl = "~/images/blank.gif";
             @__ctrl.ImageAlign = System.Web.UI.WebControls.ImageAlign.AbsMiddle;
             return @__ctrl;
@@ -511,9 +509,7 @@ namespace ASP {
         
         public void __DataBind__control262(object sender, System.EventArgs e) {
             System.Web.UI.DataBoundLiteralControl target;
-            System.Web.UI.Control Container;
             target = ((System.Web.UI.DataBoundLiteralControl)(sender));
-            Container = ((System.Web.UI.Control)(target.BindingContainer));
             target.SetDataBoundString(0, System.Convert.ToString(Eval("HostName"), System.Globalization.CultureInfo.CurrentCulture));
         }
         
@@ -539,13 +535,13 @@ namespace ASP {
             Telerik.Web.UI.GridTemplateColumn @__ctrl;
             @__ctrl = new Telerik.Web.UI.GridTemplateColumn();
             @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control259), null);
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).UniqueName = "HostName";
+            @__ctrl.UniqueName = "HostName";
             @__ctrl.DataField = "HostName";
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).SortExpression = "HostName";
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).HeaderText = "Host Name";
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Left;
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).ItemStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Left;
-            ((Telerik.Web.UI.GridColumn)(@__ctrl)).ItemStyle.Wrap = false;
+            @__ctrl.SortExpression = "HostName";
+            @__ctrl.HeaderText = "Host Name";
+            @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Left;
+            @__ctrl.ItemStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Left;
+            @__ctrl.ItemStyle.Wrap = false;
             return @__ctrl;
         }
         
@@ -605,8 +601,8 @@ namespace ASP {
             Telerik.Web.UI.RadGrid @__ctrl;
             @__ctrl = new Telerik.Web.UI.RadGrid();
             this.RadGrid1 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "RadGrid1";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "RadGrid1";
             @__ctrl.AllowPaging = false;
             @__ctrl.AllowSorting = true;
             @__ctrl.Skin = "Metro";
@@ -647,8 +643,8 @@ namespace ASP {
             Telerik.Web.UI.RadPageView @__ctrl;
             @__ctrl = new Telerik.Web.UI.RadPageView();
             this.QueryResultsTab = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "QueryResultsTab";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "QueryResultsTab";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "background-color: White; z-index: 100;");
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             
@@ -708,11 +704,11 @@ namespace ASP {
             Telerik.Web.UI.RadMultiPage @__ctrl;
             @__ctrl = new Telerik.Web.UI.RadMultiPage();
             this.RadMultiPage1 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "RadMultiPage1";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "RadMultiPage1";
             @__ctrl.SelectedIndex = 0;
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(995D, System.Web.UI.WebControls.UnitType.Pixel);
-            ((Telerik.Web.UI.RadWebControl)(@__ctrl)).CssClass = "multiPage";
+            @__ctrl.CssClass = "multiPage";
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             
             global::System.Web.UI.LiteralControl __ctrl1;
@@ -784,8 +780,8 @@ namespace ASP {
             System.Web.UI.WebControls.LinkButton @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.LinkButton();
             this.SaveButton = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "SaveButton";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "SaveButton";
             @__ctrl.CssClass = "stLink2";
             @__ctrl.CausesValidation = true;
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
@@ -834,8 +830,8 @@ namespace ASP {
             System.Web.UI.WebControls.LinkButton @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.LinkButton();
             this.CancelButton = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "CancelButton";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "CancelButton";
             @__ctrl.CssClass = "stLink2";
             @__ctrl.CausesValidation = false;
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
@@ -873,11 +869,11 @@ namespace ASP {
             Telerik.Web.UI.RadAjaxPanel @__ctrl;
             @__ctrl = new Telerik.Web.UI.RadAjaxPanel();
             this.MainPanel = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "MainPanel";
-            ((System.Web.UI.WebControls.WebControl)(@__ctrl)).Width = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Percentage);
-            ((System.Web.UI.WebControls.WebControl)(@__ctrl)).Height = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Percentage);
-            ((System.Web.UI.WebControls.WebControl)(@__ctrl)).CssClass = "mainPanel";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "MainPanel";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Percentage);
+            @__ctrl.Height = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Percentage);
+            @__ctrl.CssClass = "mainPanel";
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             
             global::System.Web.UI.LiteralControl __ctrl1;
@@ -963,8 +959,8 @@ namespace ASP {
             System.Web.UI.WebControls.RequiredFieldValidator @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.RequiredFieldValidator();
             this.RequiredFieldValidator1 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "RequiredFieldValidator1";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "RequiredFieldValidator1";
             @__ctrl.ControlToValidate = "JobName";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             @__ctrl.ErrorMessage = "Discovery Job Name is a required field";
@@ -995,8 +991,8 @@ namespace ASP {
             System.Web.UI.WebControls.RequiredFieldValidator @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.RequiredFieldValidator();
             this.RequiredFieldValidator2 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "RequiredFieldValidator2";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "RequiredFieldValidator2";
             @__ctrl.ControlToValidate = "JobDescription";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             @__ctrl.ErrorMessage = "Job Description is a required field";
@@ -1027,8 +1023,8 @@ namespace ASP {
             System.Web.UI.WebControls.RequiredFieldValidator @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.RequiredFieldValidator();
             this.RequiredFieldValidator3 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "RequiredFieldValidator3";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "RequiredFieldValidator3";
             @__ctrl.ControlToValidate = "InitialPassword";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             @__ctrl.ErrorMessage = "Initial Password is a required field";
@@ -1059,8 +1055,8 @@ namespace ASP {
             System.Web.UI.WebControls.RequiredFieldValidator @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.RequiredFieldValidator();
             this.RequiredFieldValidator5 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "RequiredFieldValidator5";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "RequiredFieldValidator5";
             @__ctrl.ControlToValidate = "Title_Field";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             @__ctrl.ErrorMessage = "Password Title is a required field";
@@ -1091,8 +1087,8 @@ namespace ASP {
             System.Web.UI.WebControls.RequiredFieldValidator @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.RequiredFieldValidator();
             this.RequiredFieldValidator6 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "RequiredFieldValidator6";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "RequiredFieldValidator6";
             @__ctrl.ControlToValidate = "Description";
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             @__ctrl.ErrorMessage = "Password Description is a required field";
@@ -1123,8 +1119,8 @@ namespace ASP {
             System.Web.UI.WebControls.ValidationSummary @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ValidationSummary();
             this.ValidationSummary1 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "ValidationSummary1";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ValidationSummary1";
             @__ctrl.Height = new System.Web.UI.WebControls.Unit(67D, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.ShowMessageBox = true;
             @__ctrl.ShowSummary = false;

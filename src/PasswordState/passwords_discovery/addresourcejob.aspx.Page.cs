@@ -15,7 +15,7 @@ namespace ASP {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public passwords_discovery_addresourcejob_aspx() {
-            ((global::System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/passwords/discovery/addresourcejob.aspx";
+            this.AppRelativeVirtualPath = "~/passwords/discovery/addresourcejob.aspx";
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
