@@ -1,7 +1,3 @@
-using System.Collections.Generic;
-using System.Web;
-using System.Web.UI;
-
 namespace ASP {
     using System.Web;
     using System.Web.Caching;

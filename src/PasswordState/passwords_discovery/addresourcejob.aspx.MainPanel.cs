@@ -9,7 +9,6 @@ namespace ASP {
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
-    using ASP;
     
     
     public partial class passwords_discovery_addresourcejob_aspx : global::passwords_discovery_addresourcejob {
