@@ -537,57 +537,57 @@ namespace ASP {
             @__ctrl.Attributes["style"] = "padding: 10px 5px 10px 5px;";
             
             System.Web.UI.LiteralControl __ctrl1 = this.__BuildControl__control33();
-            System.Web.UI.WebControls.TextBox __ctrl2;
+            System.Web.UI.WebControls.CheckBoxList __ctrl2;
             System.Web.UI.LiteralControl __ctrl3;
-            System.Web.UI.WebControls.CheckBoxList __ctrl6;
+            Telerik.Web.UI.RadComboBox __ctrl4;
+            System.Web.UI.LiteralControl __ctrl5;
+            System.Web.UI.WebControls.TextBox __ctrl6;
             System.Web.UI.LiteralControl __ctrl7;
-            Telerik.Web.UI.RadComboBox __ctrl8;
+            System.Web.UI.WebControls.TextBox __ctrl8;
             System.Web.UI.LiteralControl __ctrl9;
             System.Web.UI.WebControls.TextBox __ctrl10;
             System.Web.UI.LiteralControl __ctrl11;
             System.Web.UI.WebControls.TextBox __ctrl12;
             System.Web.UI.LiteralControl __ctrl13;
-            System.Web.UI.LiteralControl __ctrl15;
-            System.Web.UI.WebControls.TextBox __ctrl16;
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             
             __parser.AddParsedSubObject(__ctrl1);
             
-            __ctrl6 = this.__BuildControlDiscoverDependencies();
-            __parser.AddParsedSubObject(__ctrl6);
-            
-            __ctrl7 = this.__BuildControl__control38();
-            __parser.AddParsedSubObject(__ctrl7);
-            
-            __ctrl8 = this.__BuildControlOperatingSystems();
-            __parser.AddParsedSubObject(__ctrl8);
-            
-            __ctrl9 = this.__BuildControl__control39();
-            __parser.AddParsedSubObject(__ctrl9);
-            
-            __ctrl10 = this.__BuildControlIncHostName();
-            __parser.AddParsedSubObject(__ctrl10);
-            
-            __ctrl11 = this.__BuildControl__control40();
-            __parser.AddParsedSubObject(__ctrl11);
-            
-            __ctrl12 = this.__BuildControlIncTagName();
-            __parser.AddParsedSubObject(__ctrl12);
-            
-            __ctrl13 = this.__BuildControl__control41();
-            __parser.AddParsedSubObject(__ctrl13);
-            
-            __ctrl2 = this.__BuildControlExcHostName();
+            __ctrl2 = this.__BuildControlDiscoverDependencies();
             __parser.AddParsedSubObject(__ctrl2);
             
-            __ctrl15 = this.__BuildControl__control42();
-            __parser.AddParsedSubObject(__ctrl15);
-            
-            __ctrl16 = this.__BuildControlExcTagName();
-            __parser.AddParsedSubObject(__ctrl16);
-            
-            __ctrl3 = this.__BuildControl__control43();
+            __ctrl3 = this.__BuildControl__control38();
             __parser.AddParsedSubObject(__ctrl3);
+            
+            __ctrl4 = this.__BuildControlOperatingSystems();
+            __parser.AddParsedSubObject(__ctrl4);
+            
+            __ctrl5 = this.__BuildControl__control39();
+            __parser.AddParsedSubObject(__ctrl5);
+            
+            __ctrl6 = this.__BuildControlIncHostName();
+            __parser.AddParsedSubObject(__ctrl6);
+            
+            __ctrl7 = this.__BuildControl__control40();
+            __parser.AddParsedSubObject(__ctrl7);
+            
+            __ctrl8 = this.__BuildControlIncTagName();
+            __parser.AddParsedSubObject(__ctrl8);
+            
+            __ctrl9 = this.__BuildControl__control41();
+            __parser.AddParsedSubObject(__ctrl9);
+            
+            __ctrl10 = this.__BuildControlExcHostName();
+            __parser.AddParsedSubObject(__ctrl10);
+            
+            __ctrl11 = this.__BuildControl__control42();
+            __parser.AddParsedSubObject(__ctrl11);
+            
+            __ctrl12 = this.__BuildControlExcTagName();
+            __parser.AddParsedSubObject(__ctrl12);
+            
+            __ctrl13 = this.__BuildControl__control43();
+            __parser.AddParsedSubObject(__ctrl13);
             
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
